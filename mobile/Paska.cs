@@ -221,7 +221,7 @@ namespace Paska
  
         /// <summary>
         /// m is a 0-based month. The old style makes every fourth year a leap year. The new style
-        /// skips centuries that are not divisible by 400.
+        /// skips centuries after 1582 that are not divisible by 400.
         /// </summary>
         private int LastDay(int g, int m)
         {
@@ -229,7 +229,7 @@ namespace Paska
             int[] DayM = { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
             if (DayM[m] != 28) return DayM[m]; // не февраль
             if (g % 4 != 0) return 28; // не високосный год
-            if (!NewStyle) return 29; // старый стиль
+            if (!NewStyle || g <= 1582) return 29; // старый стиль или год до реформы
             if (g % 400 == 0) return 29; // високосный
             if (g % 100 == 0) return 28; // не високосный
             return 29; // високосный

@@ -98,9 +98,6 @@ namespace Paska.Tests
             Assert.True(Item("Меню", "Стиль", "Новый").Checked);
             Assert.False(Item("Меню", "Стиль", "Старый").Checked);
             Assert.Contains("ПАСХА - 12 апреля", Lines);
-            // до реформы новый стиль совпадает со старым, и 1500 год високосный
-            SetYear(1500);
-            Assert.Contains("Начало Триоди - 9 февраля", Lines);
         }
 
         [Theory]

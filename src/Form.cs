@@ -101,7 +101,7 @@ namespace Paska
 		private void Form_Load(object sender, System.EventArgs e)
 		{
 			Year = DateTime.Now.Year;
-			NumericUpDown.Value = (decimal)Year;
+			NumericUpDown.Value = Year;
 			TextBox.Text = SetPaska(Year);
 		}
 
@@ -284,7 +284,7 @@ namespace Paska
 				// Example: n = 40 gives week[5 - 35 % 7] = week[5], which is Saturday, and 6 - 8 /
 				// 7 = 5, so "суббота 5-й седмицы". The table only holds Monday to Saturday because
 				// the listed Sundays are handled by their own cases.
-				default: R = week[5 - ((n - 5)) % 7] + " " +  ((6 - ((n - 32) / 7))).ToString() + "-й седмицы"; break;
+				default: R = week[5 - (n - 5) % 7] + " " +  (6 - (n - 32) / 7).ToString() + "-й седмицы"; break;
 			}
 			return R;
 		}
@@ -485,7 +485,7 @@ namespace Paska
 				return;
 			}
 			Year = k;
-			NumericUpDown.Value = (decimal)Year;
+			NumericUpDown.Value = Year;
 			SetPaska(k);
 		}
 
@@ -571,7 +571,7 @@ namespace Paska
 			if (Year > Reform) {
 				MenuStyleNew.Enabled = true;
 			}
-			NumericUpDown.Value = (decimal)Year;
+			NumericUpDown.Value = Year;
 			TextBox.Text = SetPaska(Year);
 		}
 

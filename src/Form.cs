@@ -313,7 +313,7 @@ namespace Paska
 		/// </summary>
 		private string GetData(int g, int n)
 		{
-			int m = 2;
+			int m = Mar;
 
 			if (n > 0) {
 				// The months walk forward from March and LastDay wraps month indexes of 12 and
@@ -324,10 +324,10 @@ namespace Paska
 					m++;
 				}
 			} else {
-				m = 1;
+				m = Feb;
 				n += LastDay(g, m);
 				if (n < 1) {
-					m = 0;
+					m = Jan;
 					n += 31;
 				}
 			}

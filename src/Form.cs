@@ -44,7 +44,7 @@ namespace Paska
 		private System.Windows.Forms.ToolStripMenuItem MenuHelpPaska;
 		private System.Windows.Forms.ToolStripMenuItem MenuHelpStyle;
 		private System.Windows.Forms.ToolStripMenuItem MenuHelpAbout;
-		private System.Windows.Forms.ToolStripSeparator MenuItemExit;
+		private System.Windows.Forms.ToolStripSeparator MenuSeparator;
 		private System.Windows.Forms.ToolStripMenuItem MenuExit;
 		private System.Windows.Forms.ToolStripMenuItem MenuNext;
 		private System.Windows.Forms.MenuStrip MenuStrip;
@@ -136,7 +136,7 @@ namespace Paska
 			} else {
 				string Blag = "Благовещение Богородицы";
 				string Intr = "Введение во храм Богородицы";
-				string Jaes = "Рождество Христово";
+				string Nativity = "Рождество Христово";
 				int Paska     = SetDay(Y);
 				// PaskaOrig always keeps the old-style day, because GetBlag and the ordering
 				// checks below are keyed to it.
@@ -155,9 +155,9 @@ namespace Paska
 					// In the year after the reform, Nativity comes from that year itself, not from
 					// Y - 1. This matches the Y > Reform + 1 rule in GetHolyday.
 					if (Y == Reform + 1) {
-						R += AddField(Jaes, 25, Dec, Y);
+						R += AddField(Nativity, 25, Dec, Y);
 					} else {
-						R += AddField(Jaes, 25, Dec, Y - 1);
+						R += AddField(Nativity, 25, Dec, Y - 1);
 					}
 				}
 				if (Holiday > 2) {
@@ -224,7 +224,7 @@ namespace Paska
 					// In the old style Nativity is listed at the end as December 25. The year
 					// passed is 0 and is used only for the leap test, which cannot matter for
 					// December.
-					R += AddField(Jaes, 25, Dec, 0);
+					R += AddField(Nativity, 25, Dec, 0);
 				}
 			}
 			// The Find menu is rebuilt on each call so that its dates follow the current Year and
@@ -369,11 +369,11 @@ namespace Paska
 			// for 2000 the years 1700, 1800 and 1900 count, giving 13. Years at or before Reform
 			// give 0.
 			if (!NewStyle || Y <= Reform) return 0;
-			int Tmp = 10;
+			int Gap = 10;
 			for (int i = 1600; i <= Y; i += 100) {
-				if (i % 400 != 0) Tmp++;
+				if (i % 400 != 0) Gap++;
 			}
-			return Tmp;
+			return Gap;
 		}
 
 		/// <summary>
@@ -461,7 +461,7 @@ namespace Paska
 		/// <summary>
 		/// FindPaska method.
 		/// </summary>
-		private void FindPaska(int Y)
+		private void FindPaska(int Offset)
 		{
 			int k = Year + 1;
 			if (NewStyle) {
@@ -469,13 +469,13 @@ namespace Paska
 				// style never reaches apart from one that is merely late. An old-style search
 				// always ends, because the day numbers repeat every 532 years.
 				while (k <= (MaxYear + 1000) &&
-						 (SetDay(k) + AddStyle(k)) != (22 + AddStyle(Year) + Y)) k++;
+						 (SetDay(k) + AddStyle(k)) != (22 + AddStyle(Year) + Offset)) k++;
 			} else {
-				while (SetDay(k) != (22 + Y)) k++;
+				while (SetDay(k) != (22 + Offset)) k++;
 			}
 			if (NewStyle && k >= (MaxYear  +1000)) {
 				MessageBox.Show("Пасха " +
-					GetData(Year, 22 + AddStyle(Year) + Y) +
+					GetData(Year, 22 + AddStyle(Year) + Offset) +
 					" после текущего года невозможна из-за особенностей нового стиля");
 				return;
 			}
@@ -537,7 +537,7 @@ namespace Paska
 		private void MenuFind35_Click(object sender, System.EventArgs e) {FindPaska(34);}
 
 		/// <summary>
-		/// Value method.
+		/// NumericUpDown_ValueChanged method.
 		/// </summary>
 		private void NumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -659,7 +659,7 @@ namespace Paska
 		}
 
 		/// <summary>
-		/// MenuHelPasha method.
+		/// MenuHelpPaska method.
 		/// </summary>
 		private void MenuHelpPaska_Click(object sender, System.EventArgs e)
 		{
@@ -689,7 +689,7 @@ namespace Paska
 		}
 
 		/// <summary>
-		/// MenuHelPastyle method.
+		/// MenuHelpStyle method.
 		/// </summary>
 		private void MenuHelpStyle_Click(object sender, System.EventArgs e)
 		{
@@ -771,7 +771,7 @@ namespace Paska
 			this.MenuHelpPaska = new System.Windows.Forms.ToolStripMenuItem();
 			this.MenuHelpStyle = new System.Windows.Forms.ToolStripMenuItem();
 			this.MenuHelpAbout = new System.Windows.Forms.ToolStripMenuItem();
-			this.MenuItemExit = new System.Windows.Forms.ToolStripSeparator();
+			this.MenuSeparator = new System.Windows.Forms.ToolStripSeparator();
 			this.MenuExit = new System.Windows.Forms.ToolStripMenuItem();
 			this.MenuNext = new System.Windows.Forms.ToolStripMenuItem();
 			this.MenuStrip = new System.Windows.Forms.MenuStrip();
@@ -864,7 +864,7 @@ namespace Paska
             this.MenuStyle,
             this.MenuFont,
             this.MenuHelp,
-            this.MenuItemExit,
+            this.MenuSeparator,
             this.MenuExit});
 			this.MenuMain.Name = "MenuMain";
 			this.MenuMain.Size = new System.Drawing.Size(56, 21);
@@ -974,10 +974,10 @@ namespace Paska
 			this.MenuHelpAbout.Text = "О программе";
 			this.MenuHelpAbout.Click += new System.EventHandler(this.MenuHelpAbout_Click);
 			// 
-			// MenuItemExit
+			// MenuSeparator
 			// 
-			this.MenuItemExit.Name = "MenuItemExit";
-			this.MenuItemExit.Size = new System.Drawing.Size(177, 6);
+			this.MenuSeparator.Name = "MenuSeparator";
+			this.MenuSeparator.Size = new System.Drawing.Size(177, 6);
 			// 
 			// MenuExit
 			// 

@@ -15,7 +15,7 @@ namespace Paska
         private void InitializeComponent()
         {
             this.mainMenu = new System.Windows.Forms.MainMenu();
-            this.menuItem = new System.Windows.Forms.MenuItem();
+            this.menuMain = new System.Windows.Forms.MenuItem();
             this.menuStyle = new System.Windows.Forms.MenuItem();
             this.menuStyleNew = new System.Windows.Forms.MenuItem();
             this.menuStyleOld = new System.Windows.Forms.MenuItem();
@@ -35,17 +35,17 @@ namespace Paska
             // 
             // mainMenu
             // 
-            this.mainMenu.MenuItems.Add(this.menuItem);
+            this.mainMenu.MenuItems.Add(this.menuMain);
             this.mainMenu.MenuItems.Add(this.menuNext);
             // 
-            // menuItem
+            // menuMain
             // 
-            this.menuItem.MenuItems.Add(this.menuStyle);
-            this.menuItem.MenuItems.Add(this.menuFont);
-            this.menuItem.MenuItems.Add(this.menuHelp);
-            this.menuItem.MenuItems.Add(this.menuSep);
-            this.menuItem.MenuItems.Add(this.menuExit);
-            this.menuItem.Text = "Меню";
+            this.menuMain.MenuItems.Add(this.menuStyle);
+            this.menuMain.MenuItems.Add(this.menuFont);
+            this.menuMain.MenuItems.Add(this.menuHelp);
+            this.menuMain.MenuItems.Add(this.menuSep);
+            this.menuMain.MenuItems.Add(this.menuExit);
+            this.menuMain.Text = "Меню";
             // 
             // menuStyle
             // 
@@ -172,7 +172,7 @@ namespace Paska
         #endregion
 
         private System.Windows.Forms.MainMenu mainMenu;
-        private System.Windows.Forms.MenuItem menuItem;
+        private System.Windows.Forms.MenuItem menuMain;
         private System.Windows.Forms.MenuItem menuAbout;
         private System.Windows.Forms.MenuItem menuSep;
         private System.Windows.Forms.MenuItem menuExit;

@@ -11,7 +11,7 @@ namespace Paska
 
         // переменные
         private bool NewStyle = true;
-        private int Year = System.DateTime.Now.Year;
+        private int Year = DateTime.Now.Year;
         private int FontSize = 12;
 
         public Paska()
